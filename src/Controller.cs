@@ -1,0 +1,3 @@
+namespace ExtractorSharp.Plugin.Builder.Controller
+{
+}
