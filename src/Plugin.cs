@@ -26,7 +26,7 @@ namespace ExtractorSharp.Plugin.Builder
         public List<IMenuItem> Children { get; }
 
         /// <summary>
-        /// Other and Item (line 30) come from the static imports of MenuItemType and ClickType.
+        /// Other and Item come from the static imports of MenuItemType and ClickType.
         /// </summary>
         public MenuItemType Parent => Other;
 
